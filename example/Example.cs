@@ -31,7 +31,7 @@ var pallets = new[]
 };
 foreach (var p in pallets)
 {
-    Console.WriteLine($"Pallet: {p.LabelCode}|{p.DocumentBarcode}|{p.OriginLocationName ?? "(none)"}|{p.DestinationLocationName}|{p.LayDate:yyyy-MM-dd}|{p.EggProducerCode}|{p.ProductName}|{p.Quantity} {p.UOMAbbreviation}");
+    Console.WriteLine($"Pallet: {p.LabelCode}|{p.DocumentBarcode}|{p.OriginLocationName}|{p.DestinationLocationName}|{p.LayDate:yyyy-MM-dd}|{p.EggProducerCode}|{p.ProductName}|{p.Quantity} {p.UOMAbbreviation}");
 }
 
 var product = new ProductLabelDto { Reference = "P-42", Barcode = "5012345678900", Name = "Large Eggs" };
