@@ -11,8 +11,7 @@ namespace Shared.Common.Dtos
         /// </summary>
         public static ProductLabelDto Empty()
         {
-            return
-            new ProductLabelDto
+            return new ProductLabelDto
             {
                 Reference = string.Empty,
                 Barcode = string.Empty,
